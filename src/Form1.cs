@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
             // Every colon becomes =, including colons inside string values.
             json = json.Replace(":", "=");
             json = Regex.Replace(json, "\"([^\"]+)\"=", "$1=");
-            json = Regex.Replace(json, "([=,\\[])\"[^\"]+\"", "$1\"\"");
+            json = Regex.Replace(json, "([=,\\[])\"(\\\\.|[^\"\\\\])+\"", "$1\"\"");
             // Keeps the last integer digit and first fraction digit after =, comma or [: =-123.456
             // becomes =3.4; the sign is dropped.
             json = Regex.Replace(json, @"([=,\[])\-?\d*(\d)(\.\d)?\d*", "$1$2$3");
@@ -25,8 +25,8 @@ namespace WindowsFormsApplication1
             // match.
             json = Regex.Replace(json, @"(,""""){1,}", "");
             json = Regex.Replace(json, @"(,\d(\.\d)?){1,}", "");
-            json = Regex.Replace(json, @",\{[^\}]+\}", "");
-            json = Regex.Replace(json, @",\[[^\]]+\]", "");
+            json = Regex.Replace(json, @",\{(?>[^{}]+|\{(?<o>)|\}(?<-o>))+(?(o)(?!))\}", "");
+            json = Regex.Replace(json, @",\[(?>[^\[\]]+|\[(?<o>)|\](?<-o>))+(?(o)(?!))\]", "");
             json = json.Replace("{", "new {");
             json = json.Replace("]", "}");
             json = json.Replace("[", "new[] {");
